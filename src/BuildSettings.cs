@@ -1,6 +1,6 @@
 /// <summary>
-/// Static readonly rather than const, so changing a value recompiles only this file's users at
-/// runtime read, and each field is fixed for the whole build.
+/// Static readonly rather than const, so changing a value recompiles only this file; its users
+/// read it at runtime, and each field is fixed for the whole build.
 /// </summary>
 public static class BuildSettings
 {
